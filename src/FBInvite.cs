@@ -11,16 +11,13 @@ public static class FBInvite {
         System.Uri targetUrl = new System.Uri("https://games.example/candy_land/sharing/invite.php");
         System.Uri promoImageUrl = new System.Uri("https://games.example/candy_land/sharing/share.jpg");
 
-        System.Uri go_url = targetUrl;
-        System.Uri go_image = promoImageUrl;
-
         // Converts the method group to a delegate only once; later invites reuse the cached
         // instance.
         if (onAppInviteComplete == null) {
             onAppInviteComplete = AppInviteCallback;
         }
 
-        FB.Mobile.AppInvite(go_url, go_image, onAppInviteComplete);
+        FB.Mobile.AppInvite(targetUrl, promoImageUrl, onAppInviteComplete);
 
     }
 
