@@ -16,16 +16,16 @@ public static class FBShare
         }
         int level = LevelLoader.instance.level;
         var uri = new Uri(url);
-        var link = "Checkout my score!";
-        var linkName = "I am on a roll! I earned " + star.ToString() + " stars when completing level " + level.ToString() + " in Candy Land! Play for free and see how you measure up!";
+        var title = "Checkout my score!";
+        var description = "I am on a roll! I earned " + star.ToString() + " stars when completing level " + level.ToString() + " in Candy Land! Play for free and see how you measure up!";
         // The callback delegate is created once and reused by every later share.
         if (onShareDelegate == null) {
             onShareDelegate = ShareCallback;
         }
         FB.ShareLink(
             uri,
-            link,
-            linkName,
+            title,
+            description,
             callback: onShareDelegate
         );
     }
